@@ -1,0 +1,12 @@
+namespace WeldetecResource
+{
+    public class cGlobalParas
+    {
+        public enum LogType
+        {
+            Info,
+            Warning,
+            Error
+        }
+    }
+}
