@@ -17,6 +17,7 @@ public class LogTests
     {
         var log = new cMyTextLog();
         log.AppendText(cGlobalParas.LogType.Info, "started");
+        log.Select(0, 3);
         log.AppendText(cGlobalParas.LogType.Warning, "slow");
         log.AppendText(cGlobalParas.LogType.Error, "failed");
         Assert.Equal("started\r\nslow\r\nfailed\r\n", log.Text);

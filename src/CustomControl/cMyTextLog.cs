@@ -20,6 +20,7 @@ namespace TallaRio.CustomControl
         {
             try
             {
+                this.Select(this.TextLength, 0);
                 switch (lType)
                 {
                     case cGlobalParas.LogType.Error:
